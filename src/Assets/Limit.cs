@@ -1,0 +1,16 @@
+using UnityEngine;
+
+public class Limit_Behaviour : MonoBehaviour {
+	
+	// Use this for initialization
+	void Start() {
+	}
+	
+	void OnCollisionEnter(Collision collision) {
+		Destroy(collision.gameObject);
+	}
+	
+	// Update is called once per frame
+	void Update() {
+	}
+}
