@@ -27,7 +27,7 @@ public class platform_movement : MonoBehaviour {
 		if (Input.GetButtonDown("Fire1")) {
 			Rigidbody pelletClone; //note, reference assignment - "instantiate" function copies existing object
 
-			pelletClone = Instantiate(pelletPrefab, transform.position + new Vector3(0, 1, 0), Quaternion.identity) as Rigidbody;
+			pelletClone = Instantiate(pelletPrefab, transform.position + Vector3.up, Quaternion.identity) as Rigidbody;
 			pelletClone.velocity = transform.TransformDirection(Vector3.up * initialVelocity);
 			pelletsFired ++;
 		}
